@@ -1,0 +1,72 @@
+using Microsoft.AspNetCore.Mvc;
+
+using TALVINOR.Onboarding.UI.Models;
+using TALVINOR.Onboarding.UI.Utils;
+using System.Net.Http;
+using Microsoft.AspNetCore.Http;
+namespace TALVINOR.Onboarding.UI.Controllers
+{
+    public class ClientAdminController : Controller
+    {
+        UserWorkAddress loginUser;
+        public override void OnActionExecuting(Microsoft.AspNetCore.Mvc.Filters.ActionExecutingContext context)
+        {
+            UserWorkAddress tt = new UserWorkAddress();
+            tt.RoleID = 2;
+            tt.FirstName = "Admin";
+            tt.LastName = "Client";
+            tt.UserName = "jdoe@mail.example";
+            SessionManager.Set<UserWorkAddress>(HttpContext.Session, "UserWorkAddress", tt);
+            loginUser = SessionManager.Get<UserWorkAddress>(HttpContext.Session, "UserWorkAddress");
+        }
+        public ActionResult I9section_1_review()
+        {
+            ViewBag.UserName = loginUser.LastName + " " + loginUser.FirstName;
+            ViewBag.Email = loginUser.UserName;
+            ViewBag.RoleID = loginUser.RoleID;
+            ViewBag.UserID = loginUser.UserID;
+            return View();
+        }
+        public ActionResult W4_Review()
+        {
+            ViewBag.UserName = loginUser.LastName + " " + loginUser.FirstName;
+            ViewBag.Email = loginUser.UserName;
+            ViewBag.RoleID = loginUser.RoleID;
+            ViewBag.UserID = loginUser.UserID;
+            return View();
+        }
+        public ActionResult ShareWithMe()
+        {
+            ViewBag.UserName = loginUser.LastName + " " + loginUser.FirstName;
+            ViewBag.Email = loginUser.UserName;
+            ViewBag.RoleID = loginUser.RoleID;
+            ViewBag.UserID = loginUser.UserID;
+            return View();
+        }
+        public ActionResult ManagePreOnBoarding()
+        {
+            ViewBag.UserName = loginUser.LastName + " " + loginUser.FirstName;
+            ViewBag.Email = loginUser.UserName;
+            ViewBag.RoleID = loginUser.RoleID;
+            ViewBag.UserID = loginUser.UserID;
+            return View();
+            }
+        public ActionResult everify()
+            {
+            ViewBag.UserName = loginUser.LastName + " " + loginUser.FirstName;
+            ViewBag.Email = loginUser.UserName;
+            ViewBag.RoleID = loginUser.RoleID;
+            ViewBag.UserID = loginUser.UserID;
+            return View();
+            }
+
+        public ActionResult success()
+        {
+            ViewBag.UserName = loginUser.LastName + " " + loginUser.FirstName;
+            ViewBag.Email = loginUser.UserName;
+            ViewBag.RoleID = loginUser.RoleID;
+            ViewBag.UserID = loginUser.UserID;
+            return View();
+        }
+    }
+}
