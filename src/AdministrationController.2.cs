@@ -1,8 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
-using TALVINOR.Onboarding.UI.Filters;
 using TALVINOR.Onboarding.UI.Models;
-using TALVINOR.Onboarding.UI.Services;
-using TALVINOR.Onboarding.UI.Utilities;
 
 namespace TALVINOR.Onboarding.UI.Controllers
 {

@@ -1,9 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
 using TALVINOR.Onboarding.UI.Models;
 using Newtonsoft.Json;
-using WorkAuthorizationWeb.ServiceManagers;
-using ContentBox;
-using TALVINOR.Onboarding.Models;
 
 namespace TALVINOR.Onboarding.UI.Controllers
 {

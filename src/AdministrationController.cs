@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Filters;
 using Newtonsoft.Json;
-using TALVINOR.Onboarding.Shared.ModelServices;
 using TALVINOR.Onboarding.UI.Models;
 using System.Net.Http;
 using System.Net.Http.Headers;

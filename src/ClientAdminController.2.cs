@@ -1,9 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
-using TALVINOR.Onboarding.BBL.Models;
-using TALVINOR.Onboarding.BBL.AccountCommand;
 using TALVINOR.Onboarding.UI.Models;
 using System.Net.Http;
-using AutoMapper;
 using System.Net.Http.Headers;
 
 

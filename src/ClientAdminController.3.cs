@@ -1,9 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
-using TALVINOR.Onboarding.Business;
-using TALVINOR.Onboarding.Common;
 using TALVINOR.Onboarding.UI.Models;
-using TALVINOR.Onboarding.UI.State;
 
 namespace TALVINOR.Onboarding.UI.Controllers
 {

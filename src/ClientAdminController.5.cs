@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
-using TALVINOR.Onboarding.UI.Extensions;
 using TALVINOR.Onboarding.UI.Models;
 using System;
 

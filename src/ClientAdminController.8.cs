@@ -1,15 +1,11 @@
 using Microsoft.AspNetCore.Mvc;
 using TALVINOR.Onboarding.UI.Models;
-using TALVINOR.Onboarding.UI.Service;
-using TALVINOR.Onboarding.UI.Utility;
 using System.Net.Mail;
 using Microsoft.AspNetCore.Http;
-using Microsoft.Extensions.PlatformAbstractions;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Options;
 using System.Net.Http.Headers;
 using System.Net.Http;
-using TALVINOR.Onboarding.UI.Models.Enumerations;
 using Newtonsoft.Json;
 
 namespace TALVINOR.Onboarding.UI.Controllers

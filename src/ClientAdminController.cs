@@ -1,12 +1,11 @@
 using Microsoft.AspNetCore.Mvc;
 
 using TALVINOR.Onboarding.UI.Models;
-using TALVINOR.Onboarding.UI.Utils;
 using System.Net.Http;
 using Microsoft.AspNetCore.Http;
 namespace TALVINOR.Onboarding.UI.Controllers
 {
-    public class ClientAdminController : Controller
+    public partial class ClientAdminController : Controller
     {
         UserWorkAddress loginUser;
         public override void OnActionExecuting(Microsoft.AspNetCore.Mvc.Filters.ActionExecutingContext context)

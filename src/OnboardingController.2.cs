@@ -1,7 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Options;
-using TALVINOR.Onboarding.UI.Utilities.Configurations;
-using TALVINOR.Onboarding.UI.Utilities;
 using TALVINOR.Onboarding.UI.Models;
 using Microsoft.AspNetCore.Http;
 

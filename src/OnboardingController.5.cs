@@ -4,9 +4,7 @@ using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using TALVINOR.Onboarding.UI.DataModels;
 using Microsoft.AspNetCore.Hosting;
-using Microsoft.ApplicationInsights.Extensibility.Implementation;
 
 namespace TALVINOR.Onboarding.UI.Controllers
 {

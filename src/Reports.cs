@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
 using TALVINOR.Onboarding.UI.Models;
 using Microsoft.AspNetCore.Http;
-using TALVINOR.Onboarding.UI.Helpers;
 using System.Web;
 
 namespace TALVINOR.Onboarding.UI.Controllers
