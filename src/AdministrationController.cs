@@ -18,6 +18,8 @@ namespace TALVINOR.Onboarding.UI.Controllers
             //Login Authorization
 
             loginUser = SessionManager.Get<UserWorkAddress>(HttpContext.Session, "UserWorkAddress");
+            if (loginUser == null)
+                context.Result = RedirectToAction("Login", "Login");
         }
 
         public ActionResult EditDivision()

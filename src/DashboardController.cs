@@ -17,6 +17,8 @@ namespace TALVINOR.Onboarding.UI.Controllers
 		public override void OnActionExecuting(ActionExecutingContext context)
 		{
 			 loginUser = SessionManager.Get<UserWorkAddress>(HttpContext.Session, "UserWorkAddress");
+			if (loginUser == null)
+				context.Result = RedirectToAction("Login", "Login");
 		}
 
 		public ActionResult Index()

@@ -12,8 +12,8 @@ namespace TALVINOR.Onboarding.UI.Controllers
     {
         /// <summary>
         /// Each action copies the same four values into ViewBag. The view has them only if they are
-        /// set here before View() is called. If loginUser is null, this throws before any page
-        /// renders.
+        /// set here before View() is called. A request with no loginUser is sent to the login page
+        /// before any action runs.
         /// </summary>
         public ActionResult W4_Review()
         {

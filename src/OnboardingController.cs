@@ -21,12 +21,13 @@ namespace TALVINOR.Onboarding.UI.Controllers
 
         /// <summary>
         /// Every action here dereferences the field, so if the session has no "UserWorkAddress"
-        /// entry and this yields null, each page fails with a NullReferenceException instead of
-        /// rendering.
+        /// entry and this yields null, the request is sent to the login page before any action runs.
         /// </summary>
         public override void OnActionExecuting(Microsoft.AspNetCore.Mvc.Filters.ActionExecutingContext context)
         {
             loginUser = SessionManager.Get<UserWorkAddress>(this.HttpContext.Session, "UserWorkAddress");
+            if (loginUser == null)
+                context.Result = RedirectToAction("Login", "Login");
         }
         #region I-9
         /// <summary>

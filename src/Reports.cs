@@ -16,6 +16,8 @@ namespace TALVINOR.Onboarding.UI.Controllers
         public override void OnActionExecuting(Microsoft.AspNetCore.Mvc.Filters.ActionExecutingContext context)
         {           
             loginUser = SessionManager.Get<UserWorkAddress>(this.HttpContext.Session, "UserWorkAddress");
+            if (loginUser == null)
+                context.Result = RedirectToAction("Login", "Login");
         }
 
         public ActionResult Report()

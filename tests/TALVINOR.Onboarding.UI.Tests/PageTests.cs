@@ -177,15 +177,14 @@ namespace TALVINOR.Onboarding.UI.Tests
         }
 
         [Fact]
-        public async Task SessionPagesFailWithNobodySignedInInThisBrowser()
+        public async Task SessionPagesSendNobodySignedInInThisBrowserToTheLogin()
         {
             await Open(factory.CreateClient(), "/Manager");
             var client = factory.CreateClient();
             foreach (var path in new[] { "/Onboarding/Vsi1", "/Administration/ManageStates", "/Dashboard",
                 "/Notification/NewNotification", "/Document/ShareWithMe", "/Reports/Report" })
             {
-                var response = await client.GetAsync(path);
-                Assert.Equal((path, HttpStatusCode.InternalServerError), (path, response.StatusCode));
+                Assert.Contains("<h1>Login</h1>", await Open(client, path));
             }
         }
     }
