@@ -10,12 +10,12 @@ namespace TALVINOR.Onboarding.UI.Controllers
         UserWorkAddress loginUser;
         public override void OnActionExecuting(Microsoft.AspNetCore.Mvc.Filters.ActionExecutingContext context)
         {
-            UserWorkAddress tt = new UserWorkAddress();
-            tt.RoleID = 2;
-            tt.FirstName = "Admin";
-            tt.LastName = "Client";
-            tt.UserName = "jdoe@mail.example";
-            SessionManager.Set<UserWorkAddress>(HttpContext.Session, "UserWorkAddress", tt);
+            UserWorkAddress testUser = new UserWorkAddress();
+            testUser.RoleID = 2;
+            testUser.FirstName = "Admin";
+            testUser.LastName = "Client";
+            testUser.UserName = "jdoe@mail.example";
+            SessionManager.Set<UserWorkAddress>(HttpContext.Session, "UserWorkAddress", testUser);
             loginUser = SessionManager.Get<UserWorkAddress>(HttpContext.Session, "UserWorkAddress");
         }
         public ActionResult I9section_1_review()

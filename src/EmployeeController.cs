@@ -22,7 +22,7 @@ namespace TALVINOR.Onboarding.UI.Controllers
         // GET: /<controller>/
         public ActionResult Index()
         {
-            ViewBag.UserName = (loginUser.LastName) + " " + (loginUser.FirstName);
+            ViewBag.UserName = loginUser.LastName + " " + loginUser.FirstName;
             ViewBag.Email = loginUser.UserName;
             ViewBag.RoleID = loginUser.RoleID;
             ViewBag.UserID = loginUser.UserID;
@@ -31,7 +31,7 @@ namespace TALVINOR.Onboarding.UI.Controllers
 
         public ActionResult I9categories()
         {
-            ViewBag.UserName = (loginUser.LastName) + " " + (loginUser.FirstName);
+            ViewBag.UserName = loginUser.LastName + " " + loginUser.FirstName;
             ViewBag.Email = loginUser.UserName;
             ViewBag.RoleID = loginUser.RoleID;
             ViewBag.UserID = loginUser.UserID;

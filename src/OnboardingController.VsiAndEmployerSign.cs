@@ -38,7 +38,7 @@ namespace TALVINOR.Onboarding.UI.Controllers
         }
         #endregion
 
-        #region I-9-Section2-Review
+        #region VSI-Review
         public ActionResult VsiReview()
         {
             ViewBag.UserName = loginUser.LastName + " " + loginUser.FirstName;
